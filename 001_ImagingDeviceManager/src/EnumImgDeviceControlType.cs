@@ -1,0 +1,8 @@
+namespace ImagingDeviceManager
+{
+    public enum EnumImgDeviceControlType
+    {
+        Twain,
+        TwainMulti
+    }
+}
