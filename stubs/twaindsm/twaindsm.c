@@ -74,6 +74,15 @@ static TW_UINT16 fail(TW_UINT16 condition_code)
     return TWRC_FAILURE;
 }
 
+/* A triplet that takes the source or the DSM from one state to the next. */
+static TW_UINT16 move(int from, int to)
+{
+    if (state != from)
+        return fail(TWCC_SEQERROR);
+    state = to;
+    return TWRC_SUCCESS;
+}
+
 static void load_sources(void)
 {
     const char *list = getenv("TWAINDSM_SOURCES");
@@ -178,10 +187,7 @@ static TW_UINT16 control(TW_IDENTITY *origin, TW_UINT16 dat, TW_UINT16 msg, TW_M
         state = 3;
         return TWRC_SUCCESS;
     case (DAT_PARENT << 16) | MSG_CLOSEDSM:
-        if (state != 3)
-            return fail(TWCC_SEQERROR);
-        state = 2;
-        return TWRC_SUCCESS;
+        return move(3, 2);
     case (DAT_ENTRYPOINT << 16) | MSG_GET:
         entry->DSM_Entry = (TW_MEMREF)DSM_Entry;
         entry->DSM_MemAllocate = (TW_MEMREF)mem_allocate;
@@ -199,10 +205,7 @@ static TW_UINT16 control(TW_IDENTITY *origin, TW_UINT16 dat, TW_UINT16 msg, TW_M
     case (DAT_IDENTITY << 16) | MSG_OPENDS:
         return state == 3 ? open_data_source(identity) : fail(TWCC_SEQERROR);
     case (DAT_IDENTITY << 16) | MSG_CLOSEDS:
-        if (state != 4)
-            return fail(TWCC_SEQERROR);
-        state = 3;
-        return TWRC_SUCCESS;
+        return move(4, 3);
     case (DAT_CALLBACK << 16) | MSG_REGISTER_CALLBACK:
         if (state != 4)
             return fail(TWCC_SEQERROR);
@@ -211,10 +214,7 @@ static TW_UINT16 control(TW_IDENTITY *origin, TW_UINT16 dat, TW_UINT16 msg, TW_M
     case (DAT_USERINTERFACE << 16) | MSG_ENABLEDS:
         return state == 4 ? enable() : fail(TWCC_SEQERROR);
     case (DAT_USERINTERFACE << 16) | MSG_DISABLEDS:
-        if (state != 5)
-            return fail(TWCC_SEQERROR);
-        state = 4;
-        return TWRC_SUCCESS;
+        return move(5, 4);
     case (DAT_PENDINGXFERS << 16) | MSG_ENDXFER:
     case (DAT_PENDINGXFERS << 16) | MSG_RESET:
         /* One image a scan: no transfer is left pending after it. */
