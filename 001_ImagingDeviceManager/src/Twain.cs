@@ -3,6 +3,7 @@ using System.Drawing;
 using System.IO;
 using System.Runtime.InteropServices;
 using System.Threading;
+using System.Windows.Forms;
 
 namespace ImagingDeviceManager
 {
@@ -129,7 +130,11 @@ namespace ImagingDeviceManager
                 _sourceMessageArrived.Reset();
                 Check(DSM_Entry(_appIdentity, _sourceIdentity, DG_CONTROL, DAT_USERINTERFACE, MSG_ENABLEDS, ref userInterface), _sourceIdentity, "MSG_ENABLEDS");
                 isEnabled = true;
-                _sourceMessageArrived.WaitOne();
+                //With a window, the source's dialog runs on the window's messages: keep them pumped until the source calls back.
+                while (!_sourceMessageArrived.WaitOne(deviceController.HandleWindow == IntPtr.Zero ? Timeout.Infinite : 10))
+                {
+                    Application.DoEvents();
+                }
                 if (_sourceMessage == MSG_CLOSEDSREQ)
                 {
                     throw new ImagingDeviceException("The scanner's window was closed before an image was acquired.", EnumDeviceStatus.Cancelled);

@@ -799,7 +799,7 @@ namespace RalmeZo.WebServiceMainHQ {
         
         private static System.ServiceModel.Channels.Binding GetBindingForEndpoint(EndpointConfiguration endpointConfiguration) {
             if ((endpointConfiguration == EndpointConfiguration.WebServiceMainHQSoap)) {
-                System.ServiceModel.BasicHttpBinding result = new System.ServiceModel.BasicHttpBinding();
+                System.ServiceModel.BasicHttpBinding result = new System.ServiceModel.BasicHttpBinding(System.ServiceModel.BasicHttpSecurityMode.Transport);
                 result.MaxBufferSize = int.MaxValue;
                 result.ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max;
                 result.MaxReceivedMessageSize = 2147483647L;
@@ -811,7 +811,7 @@ namespace RalmeZo.WebServiceMainHQ {
                 System.ServiceModel.Channels.TextMessageEncodingBindingElement textBindingElement = new System.ServiceModel.Channels.TextMessageEncodingBindingElement();
                 textBindingElement.MessageVersion = System.ServiceModel.Channels.MessageVersion.CreateVersion(System.ServiceModel.EnvelopeVersion.Soap12, System.ServiceModel.Channels.AddressingVersion.None);
                 result.Elements.Add(textBindingElement);
-                System.ServiceModel.Channels.HttpTransportBindingElement httpBindingElement = new System.ServiceModel.Channels.HttpTransportBindingElement();
+                System.ServiceModel.Channels.HttpsTransportBindingElement httpBindingElement = new System.ServiceModel.Channels.HttpsTransportBindingElement();
                 httpBindingElement.AllowCookies = true;
                 httpBindingElement.MaxBufferSize = int.MaxValue;
                 httpBindingElement.MaxReceivedMessageSize = 2147483647L;
@@ -823,10 +823,10 @@ namespace RalmeZo.WebServiceMainHQ {
         
         private static System.ServiceModel.EndpointAddress GetEndpointAddress(EndpointConfiguration endpointConfiguration) {
             if ((endpointConfiguration == EndpointConfiguration.WebServiceMainHQSoap)) {
-                return new System.ServiceModel.EndpointAddress("http://www.hq-services.example:49999/WebServiceHQ/WebServiceMainHQ.asmx");
+                return new System.ServiceModel.EndpointAddress("https://www.hq-services.example:49999/WebServiceHQ/WebServiceMainHQ.asmx");
             }
             if ((endpointConfiguration == EndpointConfiguration.WebServiceMainHQSoap12)) {
-                return new System.ServiceModel.EndpointAddress("http://www.hq-services.example:49999/WebServiceHQ/WebServiceMainHQ.asmx");
+                return new System.ServiceModel.EndpointAddress("https://www.hq-services.example:49999/WebServiceHQ/WebServiceMainHQ.asmx");
             }
             throw new System.InvalidOperationException(string.Format("Could not find endpoint with name \'{0}\'.", endpointConfiguration));
         }

@@ -1,11 +1,17 @@
 // Stand-in for the vendor's HQ SOAP web service (WebServiceMainHQ.asmx), which can't be had here.
 // It is not the HQ server: it answers every operation the same plain way, with the operation's name
 // followed by each parameter of the request as |name=value, in the SOAP version the request came in.
-using System;
+// It serves HTTPS only, as the client asks for, with the ASP.NET Core development certificate
+// (`dotnet dev-certs https --trust` makes and trusts it).
 using System.Linq;
-using System.Net;
 using System.Text;
+using System.Threading.Tasks;
 using System.Xml.Linq;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Http;
+using Microsoft.Extensions.Hosting;
+using Microsoft.Extensions.Logging;
 
 namespace HQService
 {
@@ -14,46 +20,43 @@ namespace HQService
         public const string ServicePath = "/WebServiceHQ/WebServiceMainHQ.asmx";
         private static readonly XNamespace ServiceNamespace = "https://www.vendorhq.example/MeldaRelWebServiceHQ/";
         private static readonly XNamespace Soap12Namespace = "http://www.w3.org/2003/05/soap-envelope";
-        private readonly HttpListener listener = new HttpListener();
+        private readonly WebApplication app;
 
         public HQServer(int port)
         {
-            listener.Prefixes.Add("http://127.0.0.1:" + port + ServicePath + "/");
+            WebApplicationBuilder builder = WebApplication.CreateBuilder();
+            builder.WebHost.UseUrls("https://127.0.0.1:" + port);
+            builder.Logging.SetMinimumLevel(LogLevel.Warning);
+            app = builder.Build();
+            app.MapPost(ServicePath, OnContext);
         }
 
         public void Start()
         {
-            listener.Start();
-            listener.BeginGetContext(OnContext, null);
+            app.StartAsync().GetAwaiter().GetResult();
         }
 
         public void Stop()
         {
-            listener.Close();
+            app.StopAsync().GetAwaiter().GetResult();
         }
 
-        private void OnContext(IAsyncResult asyncResult)
+        ///<summary>Blocks until Ctrl+C or SIGTERM, then stops the server.</summary>
+        public void WaitForShutdown()
         {
-            HttpListenerContext context;
-            try
-            {
-                context = listener.EndGetContext(asyncResult);
-                listener.BeginGetContext(OnContext, null);
-            }
-            catch (Exception) when (!listener.IsListening)
-            {
-                return;
-            }
-            XDocument request = XDocument.Load(context.Request.InputStream);
+            app.WaitForShutdown();
+        }
+
+        private static async Task OnContext(HttpContext context)
+        {
+            XDocument request = await XDocument.LoadAsync(context.Request.Body, LoadOptions.None, context.RequestAborted);
             byte[] body = Encoding.UTF8.GetBytes(Answer(request).ToString(SaveOptions.DisableFormatting));
-            HttpListenerResponse response = context.Response;
+            HttpResponse response = context.Response;
             response.ContentType = request.Root.Name.Namespace == Soap12Namespace
                 ? "application/soap+xml; charset=utf-8"
                 : "text/xml; charset=utf-8";
-            response.ContentLength64 = body.Length;
-            response.OutputStream.Write(body, 0, body.Length);
-            // Close, not Dispose: disposing the response drops the connection that the client keeps alive.
-            response.Close();
+            response.ContentLength = body.Length;
+            await response.Body.WriteAsync(body, context.RequestAborted);
         }
 
         private static XDocument Answer(XDocument request)

@@ -5,11 +5,13 @@
  * An enabled source "scans" the BMP file that TWAINDSM_IMAGE names: it calls back MSG_XFERREADY
  * and hands the file's DIB (the file less its 14-byte header) in a handle of its own memory
  * functions. Where TWAINDSM_IMAGE is unset it calls back MSG_CLOSEDSREQ, as a scanner whose
- * window the user closed. The build compiles it with gcc into libtwaindsm.so. */
+ * window the user closed. Where the application asks for the source's dialog (ShowUI), the stand-in
+ * user takes a tenth of a second in it first. The build compiles it with gcc into libtwaindsm.so. */
 #include <pthread.h>
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
+#include <unistd.h>
 
 typedef unsigned short TW_UINT16;
 typedef unsigned int TW_UINT32;
@@ -62,6 +64,7 @@ static int state = 2;        /* TWAIN state: 2 DSM loaded, 3 open, 4 source open
 static TW_UINT16 condition;
 static TW_IDENTITY app, source;
 static TW_CALLBACKPROC callback;
+static TW_UINT16 dialog_shown;
 
 static TW_MEMREF mem_allocate(TW_UINT32 size) { return malloc(size); }
 static void mem_free(TW_MEMREF handle) { free(handle); }
@@ -126,6 +129,8 @@ static TW_UINT16 open_data_source(TW_IDENTITY *identity)
 static void *scan(void *unused)
 {
     (void)unused;
+    if (dialog_shown)
+        usleep(100000);
     TW_UINT16 message = MSG_CLOSEDSREQ;
     if (getenv("TWAINDSM_IMAGE")) {
         message = MSG_XFERREADY;
@@ -135,12 +140,13 @@ static void *scan(void *unused)
     return NULL;
 }
 
-static TW_UINT16 enable(void)
+static TW_UINT16 enable(TW_USERINTERFACE *user_interface)
 {
     pthread_t thread;
     if (!callback)
         return fail(TWCC_SEQERROR);
     state = 5;
+    dialog_shown = user_interface->ShowUI;
     if (pthread_create(&thread, NULL, scan, NULL) != 0) {
         state = 4;
         return fail(TWCC_BUMMER);
@@ -212,7 +218,7 @@ static TW_UINT16 control(TW_IDENTITY *origin, TW_UINT16 dat, TW_UINT16 msg, TW_M
         callback = (TW_CALLBACKPROC)((TW_CALLBACK *)data)->CallBackProc;
         return TWRC_SUCCESS;
     case (DAT_USERINTERFACE << 16) | MSG_ENABLEDS:
-        return state == 4 ? enable() : fail(TWCC_SEQERROR);
+        return state == 4 ? enable(data) : fail(TWCC_SEQERROR);
     case (DAT_USERINTERFACE << 16) | MSG_DISABLEDS:
         return move(5, 4);
     case (DAT_PENDINGXFERS << 16) | MSG_ENDXFER:

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using ImagingDeviceManager;
 using Xunit;
 
@@ -139,6 +140,22 @@ namespace ImagingDeviceManager.Tests
             Assert.Equal(EnumDeviceStatus.TwainFailure, failedTransfer.DeviceStatus);
             Environment.SetEnvironmentVariable("TWAINDSM_IMAGE", _bmpPath);
             AssertPixels(deviceController.AcquireBitmap());
+        }
+
+        //The window's thread waits for the scanner with its dialog shown, and the window's messages go on being handled.
+        [Fact]
+        public void AcquiringOnTheWindowsThreadPumpsItsMessages()
+        {
+            using (Form form = new Form())
+            {
+                bool messageHandled = false;
+                DeviceController deviceController = Initialized(EnumImgDeviceControlType.Twain, "Flatbed");
+                deviceController.HandleWindow = form.Handle;
+                deviceController.ShowTwainUI = true;
+                form.BeginInvoke(new Action(() => messageHandled = true));
+                AssertPixels(deviceController.AcquireBitmap());
+                Assert.True(messageHandled);
+            }
         }
 
         [Fact]

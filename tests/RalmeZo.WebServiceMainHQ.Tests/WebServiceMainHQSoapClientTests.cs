@@ -25,7 +25,7 @@ namespace RalmeZo.WebServiceMainHQ.Tests
             probe.Stop();
             server = new HQServer(port);
             server.Start();
-            address = "http://127.0.0.1:" + port + HQServer.ServicePath;
+            address = "https://127.0.0.1:" + port + HQServer.ServicePath;
         }
 
         public void Dispose()
@@ -93,6 +93,18 @@ namespace RalmeZo.WebServiceMainHQ.Tests
             Assert.Equal(CommunicationState.Opened, client.State);
             await client.CloseAsync();
             Assert.Equal(CommunicationState.Closed, client.State);
+        }
+
+        // Office data, tokens and keys go over TLS only: the default endpoints are HTTPS, and a plain HTTP address is refused.
+        [Theory]
+        [InlineData(WebServiceMainHQSoapClient.EndpointConfiguration.WebServiceMainHQSoap)]
+        [InlineData(WebServiceMainHQSoapClient.EndpointConfiguration.WebServiceMainHQSoap12)]
+        public void EndpointsSendOnlyOverHttps(WebServiceMainHQSoapClient.EndpointConfiguration endpointConfiguration)
+        {
+            Assert.Equal("https", new WebServiceMainHQSoapClient(endpointConfiguration).Endpoint.Address.Uri.Scheme);
+            var client = new WebServiceMainHQSoapClient(endpointConfiguration, address.Replace("https://", "http://"));
+            var exception = Assert.Throws<ArgumentException>(() => client.GetStableManualVersion());
+            Assert.Contains("'http' is invalid", exception.Message);
         }
 
         [Fact]
