@@ -39,6 +39,7 @@ namespace HQService
         public void Stop()
         {
             app.StopAsync().GetAwaiter().GetResult();
+            app.DisposeAsync().AsTask().GetAwaiter().GetResult();
         }
 
         ///<summary>Blocks until Ctrl+C or SIGTERM, then stops the server.</summary>
