@@ -802,7 +802,7 @@ namespace RalmeZo.WebServiceMainHQ {
                 System.ServiceModel.BasicHttpBinding result = new System.ServiceModel.BasicHttpBinding(System.ServiceModel.BasicHttpSecurityMode.Transport);
                 result.MaxBufferSize = int.MaxValue;
                 result.ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max;
-                result.MaxReceivedMessageSize = 2147483647L;
+                result.MaxReceivedMessageSize = int.MaxValue;
                 result.AllowCookies = true;
                 return result;
             }
@@ -814,7 +814,7 @@ namespace RalmeZo.WebServiceMainHQ {
                 System.ServiceModel.Channels.HttpsTransportBindingElement httpBindingElement = new System.ServiceModel.Channels.HttpsTransportBindingElement();
                 httpBindingElement.AllowCookies = true;
                 httpBindingElement.MaxBufferSize = int.MaxValue;
-                httpBindingElement.MaxReceivedMessageSize = 2147483647L;
+                httpBindingElement.MaxReceivedMessageSize = int.MaxValue;
                 result.Elements.Add(httpBindingElement);
                 return result;
             }
